@@ -3,6 +3,7 @@ using Evsanix.DataCapture.Core.Common.Feedback;
 
 namespace Evsanix.DataCapture.Barcode.Spark.Feedback
 {
+    using Feedback = global::Evsanix.DataCapture.Core.Common.Feedback.Feedback;
     /// <summary>
     /// Class that holds the feedback for the success of the barcode Spark scan.
     /// </summary>

@@ -1,6 +1,5 @@
 using System;
 using Android.Runtime;
-using Com.Evsanix.Datacapture.Barcode.Spark.Internal.Module.Api;
 using Java.Interop;
 using Java.Lang;
 using Object = Java.Lang.Object;
@@ -9,6 +8,8 @@ using Evsanix.DataCapture.Core.Source;
 
 namespace Evsanix.DataCapture.Barcode.Spark.UI
 {
+  public interface ISparkScanScanningMode { SparkScanScanningModeInternal ToNative (); }
+
   /// <summary>
   /// Public wrapper for the aimed scanning mode; it only holds the internal Target object and
   /// passes it on via ToNative.

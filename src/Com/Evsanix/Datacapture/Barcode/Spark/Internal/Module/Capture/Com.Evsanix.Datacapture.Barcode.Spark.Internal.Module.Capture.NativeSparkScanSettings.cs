@@ -2,6 +2,93 @@ using System;
 using Android.Runtime;
 using Java.Interop;
 namespace Com.Evsanix.Datacapture.Barcode.Spark.Internal.Module.Capture {
+	[global::Android.Runtime.Register ("com/evsanix/datacapture/barcode/spark/internal/module/capture/NativeSparkScanSettings", DoNotGenerateAcw=true)]
+	public abstract class NativeSparkScanSettings : global::Java.Lang.Object {
+
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/evsanix/datacapture/barcode/spark/internal/module/capture/NativeSparkScanSettings", typeof (NativeSparkScanSettings));
+
+		internal static new IntPtr class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected NativeSparkScanSettings (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public abstract global::System.Collections.Generic.IDictionary<string, global::System.Collections.Generic.IList<global::Com.Evsanix.Datacapture.Core.Internal.Sdk.Engine.NativeProperty>> AllProperties {
+			[global::Android.Runtime.Register ("getAllProperties", "()Ljava/util/HashMap;", "GetGetAllPropertiesHandler")]
+			get;
+		}
+
+		public abstract int CodeDuplicateFilterMilliseconds {
+			[global::Android.Runtime.Register ("getCodeDuplicateFilterMilliseconds", "()I", "GetGetCodeDuplicateFilterMillisecondsHandler")]
+			get;
+			[global::Android.Runtime.Register ("setCodeDuplicateFilterMilliseconds", "(I)V", "GetSetCodeDuplicateFilterMilliseconds_IHandler")]
+			set;
+		}
+
+		public abstract global::Java.Util.HashSet EnabledSymbologies {
+			[global::Android.Runtime.Register ("getEnabledSymbologies", "()Ljava/util/HashSet;", "GetGetEnabledSymbologiesHandler")]
+			get;
+		}
+
+		public abstract global::Com.Evsanix.Datacapture.Core.Internal.Sdk.Area.NativeLocationSelection LocationSelection {
+			[global::Android.Runtime.Register ("getLocationSelection", "()Lcom/evsanix/datacapture/core/internal/sdk/area/NativeLocationSelection;", "GetGetLocationSelectionHandler")]
+			get;
+			[global::Android.Runtime.Register ("setLocationSelection", "(Lcom/evsanix/datacapture/core/internal/sdk/area/NativeLocationSelection;)V", "GetSetLocationSelection_Lcom_evsanix_datacapture_core_internal_sdk_area_NativeLocationSelection_Handler")]
+			set;
+		}
+
+		public abstract global::Evsanix.DataCapture.Core.Source.ScanIntention ScanIntention {
+			[global::Android.Runtime.Register ("getScanIntention", "()Lcom/evsanix/datacapture/core/source/ScanIntention;", "GetGetScanIntentionHandler")]
+			get;
+			[global::Android.Runtime.Register ("setScanIntention", "(Lcom/evsanix/datacapture/core/source/ScanIntention;)V", "GetSetScanIntention_Lcom_evsanix_datacapture_core_source_ScanIntention_Handler")]
+			set;
+		}
+
+		[global::Android.Runtime.Register ("enableSymbologies", "(Ljava/util/HashSet;)V", "GetEnableSymbologies_Ljava_util_HashSet_Handler")]
+		public abstract void EnableSymbologies (global::Java.Util.HashSet p0);
+
+		[global::Android.Runtime.Register ("getProperty", "(Ljava/lang/String;)I", "GetGetProperty_Ljava_lang_String_Handler")]
+		public abstract int GetProperty (string p0);
+
+		[global::Android.Runtime.Register ("setFloatProperty", "(Ljava/lang/String;F)V", "GetSetFloatProperty_Ljava_lang_String_FHandler")]
+		public abstract void SetFloatProperty (string p0, float p1);
+
+		[global::Android.Runtime.Register ("setProperty", "(Ljava/lang/String;I)V", "GetSetProperty_Ljava_lang_String_IHandler")]
+		public abstract void SetProperty (string p0, int p1);
+
+		[global::Android.Runtime.Register ("setStringProperty", "(Ljava/lang/String;Ljava/lang/String;)V", "GetSetStringProperty_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public abstract void SetStringProperty (string p0, string p1);
+
+		[global::Android.Runtime.Register ("setSymbologyEnabled", "(Lcom/evsanix/datacapture/barcode/data/Symbology;Z)V", "GetSetSymbologyEnabled_Lcom_evsanix_datacapture_barcode_data_Symbology_ZHandler")]
+		public abstract void SetSymbologyEnabled (global::Evsanix.DataCapture.Barcode.Data.Symbology p0, bool p1);
+
+		[global::Android.Runtime.Register ("updateForTargetModeEnabledAndZoomedIn", "(ZZLcom/evsanix/datacapture/core/source/ScanIntention;)V", "GetUpdateForTargetModeEnabledAndZoomedIn_ZZLcom_evsanix_datacapture_core_source_ScanIntention_Handler")]
+		public abstract void UpdateForTargetModeEnabledAndZoomedIn (bool p0, bool p1, global::Evsanix.DataCapture.Core.Source.ScanIntention p2);
+
+		[global::Android.Runtime.Register ("updateFromJson", "(Lcom/evsanix/datacapture/core/internal/sdk/json/NativeJsonValue;)V", "GetUpdateFromJson_Lcom_evsanix_datacapture_core_internal_sdk_json_NativeJsonValue_Handler")]
+		public abstract void UpdateFromJson (global::Com.Evsanix.Datacapture.Core.Internal.Sdk.Json.NativeJsonValue p0);
+	}
+
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.evsanix.datacapture.barcode.spark.internal.module.capture']/class[@name='NativeSparkScanSettings']"
 	[global::Android.Runtime.Register ("com/evsanix/datacapture/barcode/spark/internal/module/capture/NativeSparkScanSettings", DoNotGenerateAcw=true)]
 	internal class NativeSparkScanSettingsInvoker : global::Com.Evsanix.Datacapture.Barcode.Spark.Internal.Module.Capture.NativeSparkScanSettings {
