@@ -35,7 +35,7 @@ public class SparkScanTests
 		var scanned = Assert.Single (listener.Scanned);
 		Assert.Same (sparkScan, scanned.Scan);
 		Assert.NotNull (scanned.Data);
-		Assert.Equal (new[] { ("9780201379624", "EAN13_UPCA"), ("hello", "QR") }, scanned.Barcodes);
+		Assert.Equal (new (string?, string)[] { ("9780201379624", "EAN13_UPCA"), ("hello", "QR") }, scanned.Barcodes);
 		Assert.Equal (1, scanned.Frame);
 		Assert.Equal (new[] { 1L }, listener.Updated);
 
@@ -59,7 +59,7 @@ public class SparkScanTests
 
 		Assert.Equal (new[] { 1L, 2L }, listener.Updated);
 		Assert.Equal (2, Assert.Single (listener.Scanned).Frame);
-		Assert.Equal (("A-42", "CODE128"), Assert.Single (Assert.Single (second.Scanned).Barcodes));
+		Assert.Equal<(string?, string)> (("A-42", "CODE128"), Assert.Single (Assert.Single (second.Scanned).Barcodes));
 	}
 
 	[Fact]

@@ -1,16 +1,12 @@
 // Stand-in for Android.Runtime.JNIEnv (Mono.Android host): JNI calls on the in-process object space.
-using System.Runtime.InteropServices;
 using Java.Interop;
 
 namespace Android.Runtime;
 
-[StructLayout (LayoutKind.Explicit)]
-public struct JValue
+// Laid out like JniArgumentValue: one pointer-sized slot.
+public struct JValue (IntPtr value)
 {
-	[FieldOffset (0)] IntPtr l;
-	[FieldOffset (0)] long j;
-
-	public JValue (IntPtr value) { j = 0; l = value; }
+	IntPtr l = value;
 }
 
 public static class JNIEnv

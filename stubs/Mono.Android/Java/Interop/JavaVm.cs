@@ -666,7 +666,6 @@ public static class JavaVm
 			values [i] = types [i] [0] switch {
 				'Z' => args [i].Boolean,
 				'I' => args [i].Int32,
-				'J' => args [i].Int64,
 				'F' => args [i].Single,
 				_ => Target (args [i].Reference),
 			};

@@ -77,23 +77,17 @@ public class JniPeerMembers
 		public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string id, IJavaPeerable self, JniArgumentValue* parameters) => Reference (Nonvirtual (id, self, parameters));
 		public unsafe bool InvokeNonvirtualBooleanMethod (string id, IJavaPeerable self, JniArgumentValue* parameters) => (bool) Nonvirtual (id, self, parameters)!;
 		public unsafe int InvokeNonvirtualInt32Method (string id, IJavaPeerable self, JniArgumentValue* parameters) => (int) Nonvirtual (id, self, parameters)!;
-		public unsafe long InvokeNonvirtualInt64Method (string id, IJavaPeerable self, JniArgumentValue* parameters) => (long) Nonvirtual (id, self, parameters)!;
 		public unsafe float InvokeNonvirtualSingleMethod (string id, IJavaPeerable self, JniArgumentValue* parameters) => (float) Nonvirtual (id, self, parameters)!;
 		public unsafe void InvokeNonvirtualVoidMethod (string id, IJavaPeerable self, JniArgumentValue* parameters) => Nonvirtual (id, self, parameters);
 
 		public unsafe JniObjectReference InvokeAbstractObjectMethod (string id, IJavaPeerable self, JniArgumentValue* parameters) => Reference (Virtual (id, self, parameters));
-		public unsafe bool InvokeAbstractBooleanMethod (string id, IJavaPeerable self, JniArgumentValue* parameters) => (bool) Virtual (id, self, parameters)!;
 		public unsafe int InvokeAbstractInt32Method (string id, IJavaPeerable self, JniArgumentValue* parameters) => (int) Virtual (id, self, parameters)!;
 		public unsafe long InvokeAbstractInt64Method (string id, IJavaPeerable self, JniArgumentValue* parameters) => (long) Virtual (id, self, parameters)!;
-		public unsafe float InvokeAbstractSingleMethod (string id, IJavaPeerable self, JniArgumentValue* parameters) => (float) Virtual (id, self, parameters)!;
 		public unsafe void InvokeAbstractVoidMethod (string id, IJavaPeerable self, JniArgumentValue* parameters) => Virtual (id, self, parameters);
 
 		public unsafe JniObjectReference InvokeVirtualObjectMethod (string id, IJavaPeerable self, JniArgumentValue* parameters) => Reference (Virtual (id, self, parameters));
 		public unsafe bool InvokeVirtualBooleanMethod (string id, IJavaPeerable self, JniArgumentValue* parameters) => (bool) Virtual (id, self, parameters)!;
 		public unsafe int InvokeVirtualInt32Method (string id, IJavaPeerable self, JniArgumentValue* parameters) => (int) Virtual (id, self, parameters)!;
-		public unsafe long InvokeVirtualInt64Method (string id, IJavaPeerable self, JniArgumentValue* parameters) => (long) Virtual (id, self, parameters)!;
-		public unsafe float InvokeVirtualSingleMethod (string id, IJavaPeerable self, JniArgumentValue* parameters) => (float) Virtual (id, self, parameters)!;
-		public unsafe void InvokeVirtualVoidMethod (string id, IJavaPeerable self, JniArgumentValue* parameters) => Virtual (id, self, parameters);
 	}
 
 	public sealed class JniStaticMethods
@@ -107,8 +101,6 @@ public class JniPeerMembers
 		public unsafe JniObjectReference InvokeObjectMethod (string id, JniArgumentValue* parameters) => Reference (Invoke (id, parameters));
 		public unsafe bool InvokeBooleanMethod (string id, JniArgumentValue* parameters) => (bool) Invoke (id, parameters)!;
 		public unsafe int InvokeInt32Method (string id, JniArgumentValue* parameters) => (int) Invoke (id, parameters)!;
-		public unsafe long InvokeInt64Method (string id, JniArgumentValue* parameters) => (long) Invoke (id, parameters)!;
-		public unsafe float InvokeSingleMethod (string id, JniArgumentValue* parameters) => (float) Invoke (id, parameters)!;
 		public unsafe void InvokeVoidMethod (string id, JniArgumentValue* parameters) => Invoke (id, parameters);
 	}
 
