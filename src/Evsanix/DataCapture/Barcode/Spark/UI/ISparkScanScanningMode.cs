@@ -8,7 +8,13 @@ using Evsanix.DataCapture.Core.Source;
 
 namespace Evsanix.DataCapture.Barcode.Spark.UI
 {
-  public interface ISparkScanScanningMode { SparkScanScanningModeInternal ToNative (); }
+  /// <summary>
+  /// A scanning mode the app chooses; ToNative gives the Java mode it wraps.
+  /// </summary>
+  public interface ISparkScanScanningMode
+  {
+    SparkScanScanningModeInternal ToNative();
+  }
 
   /// <summary>
   /// Public wrapper for the aimed scanning mode; it only holds the internal Target object and
