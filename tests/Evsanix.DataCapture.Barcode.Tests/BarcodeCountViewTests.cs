@@ -190,9 +190,8 @@ public class BarcodeCountViewTests
 	{
 		var defaults = BarcodeCountViewDefaults.Instance;
 		foreach (var property in typeof (BarcodeCountViewDefaults).GetProperties ().Where (p => p.PropertyType == typeof (string) || p.PropertyType == typeof (bool))) {
-			var getter = property.GetMethod!.GetCustomAttributes (typeof (Android.Runtime.RegisterAttribute), false).Cast<Android.Runtime.RegisterAttribute> ().Single ();
-			var held = JavaVm.Of (defaults).Call (getter.Name + "." + getter.Signature);
-			Assert.Equal (held is JavaObject text ? JavaVm.Text (text) : held, property.GetValue (defaults));
+			var held = JavaVm.Of (defaults).Call (JniId (property.GetMethod!)!);
+			Assert.Equal (Plain (held), property.GetValue (defaults));
 		}
 		Assert.Same (JavaVm.Of (defaults).Call ("getStyle.()Lcom/evsanix/datacapture/barcode/count/ui/view/BarcodeCountViewStyle;"), JavaOf (defaults.Style));
 	}

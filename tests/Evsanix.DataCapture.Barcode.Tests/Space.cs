@@ -16,4 +16,17 @@ static class Space
 	public static object? Field (IJavaObject peer, string name) => JavaVm.Of (peer) [name];
 
 	public static JavaObject? JavaOf (IJavaObject? peer) => peer == null ? null : JavaVm.Of (peer);
+
+	/// <summary>The JNI id <c>name.(args)ret</c> that a bound method's [Register] names, or null.</summary>
+	public static string? JniId (System.Reflection.MethodInfo method) =>
+		method.GetCustomAttributes (typeof (RegisterAttribute), false).Cast<RegisterAttribute> ().SingleOrDefault () is { } register
+			? register.Name + "." + register.Signature
+			: null;
+
+	/// <summary>A Java string or Integer as its value, a wrapper as its Java object.</summary>
+	public static object? Plain (object? value) => value switch {
+		Java.Lang.Object peer => Plain (JavaOf (peer)),
+		JavaObject { Value: string or int } instance => instance.Value,
+		_ => value,
+	};
 }

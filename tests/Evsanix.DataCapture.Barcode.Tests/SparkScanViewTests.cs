@@ -40,13 +40,6 @@ public class SparkScanViewTests
 
 	public SparkScanViewTests () => view = SparkScanView.Create (Application.Context, new DataCaptureContext (), sparkScan, settings);
 
-	// A Java string or Integer as its value, a wrapper as its Java object.
-	static object? Plain (object? value) => value switch {
-		Java.Lang.Object peer => Plain (JavaOf (peer)),
-		JavaObject { Value: string or int } instance => instance.Value,
-		_ => value,
-	};
-
 	static float Seconds (object? timeInterval) => Wrap<TimeInterval> ((JavaObject) timeInterval!).AsSeconds ();
 
 	[Fact]
@@ -169,15 +162,13 @@ public class SparkScanViewTests
 	public void The_defaults_are_the_values_the_Java_defaults_hold ()
 	{
 		foreach (var property in typeof (SparkScanViewDefaults).GetProperties ()) {
-			var getter = property.GetMethod!.GetCustomAttributes (typeof (Android.Runtime.RegisterAttribute), false).Cast<Android.Runtime.RegisterAttribute> ().SingleOrDefault ();
-			if (getter == null)
+			if (JniId (property.GetMethod!) is not { } getter)
 				continue;
-			var held = JavaVm.CallStatic ("com/evsanix/datacapture/barcode/spark/capture/SparkScanViewDefaults", getter.Name + "." + getter.Signature);
+			var held = JavaVm.CallStatic ("com/evsanix/datacapture/barcode/spark/capture/SparkScanViewDefaults", getter);
 			Assert.Equal (Plain (held), Plain (property.GetValue (null)));
 		}
 		foreach (var method in typeof (NativeSparkScanViewDefaults).GetMethods ().Where (m => m.IsStatic && m.DeclaringType == typeof (NativeSparkScanViewDefaults))) {
-			var register = method.GetCustomAttributes (typeof (Android.Runtime.RegisterAttribute), false).Cast<Android.Runtime.RegisterAttribute> ().Single ();
-			var held = JavaVm.CallStatic ("com/evsanix/datacapture/barcode/spark/internal/module/capture/NativeSparkScanViewDefaults", register.Name + "." + register.Signature);
+			var held = JavaVm.CallStatic ("com/evsanix/datacapture/barcode/spark/internal/module/capture/NativeSparkScanViewDefaults", JniId (method)!);
 			Assert.Equal (Plain (held), Plain (method.Invoke (null, null)));
 		}
 	}
