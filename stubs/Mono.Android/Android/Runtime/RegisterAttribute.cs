@@ -1,4 +1,5 @@
-// Stand-in for Android.Runtime (Mono.Android host): the Java name and JNI signature of a bound member.
+// Stand-in for Android.Runtime (Mono.Android host): RegisterAttribute (the Java name and JNI signature of a bound member),
+// JniHandleOwnership, IJavaObject, XAPeerMembers and JNINativeWrapper.
 namespace Android.Runtime;
 
 [AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Constructor | AttributeTargets.Method | AttributeTargets.Property | AttributeTargets.Field)]
@@ -22,7 +23,6 @@ public enum JniHandleOwnership
 {
 	DoNotTransfer = 0,
 	TransferLocalRef = 1,
-	TransferGlobalRef = 2,
 }
 
 public interface IJavaObject : IDisposable

@@ -298,8 +298,7 @@ public static class JavaVm
 		Define ("java/lang/Enum")
 			.Method ("name.()Ljava/lang/String;", (self, args) => NewString ((string) self!.Value!));
 		Define ("java/util/List");
-		Define ("java/util/ArrayList", "java/lang/Object", "java/util/List")
-			.Method ("<init>()V", (self, args) => self!.Value = new List<object?> ());
+		Define ("java/util/ArrayList", "java/lang/Object", "java/util/List");
 		Define ("java/util/Set");
 		Define ("java/util/HashSet", "java/lang/Object", "java/util/Set")
 			.Method ("<init>()V", (self, args) => self!.Value = new List<object?> ())
@@ -312,7 +311,6 @@ public static class JavaVm
 		Define ("android/view/View");
 		Define ("android/view/ViewGroup", "android/view/View");
 		Define ("android/widget/RelativeLayout", "android/view/ViewGroup");
-		Define ("kotlin/jvm/functions/Function0");
 	}
 
 	// Loads the app's assemblies (those the app was built with), defines the Java classes they ship,

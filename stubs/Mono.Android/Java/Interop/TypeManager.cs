@@ -26,7 +26,6 @@ public static class TypeManager
 	/// <summary>The managed type that a registered package maps the Java class to, or null.</summary>
 	public static Type? GetJavaToManagedType (string className)
 	{
-		JavaVm.Start ();
 		string package = className [..Math.Max (0, className.LastIndexOf ('/'))];
 		lock (packages)
 			return packages.Where (p => p.Package == package).Select (p => p.Lookup (className)).FirstOrDefault (t => t != null);

@@ -11,10 +11,6 @@ public class Enum : Object
 
 	protected Enum (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
-	public override JniPeerMembers JniPeerMembers => _members;
-	protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-	protected override Type ThresholdType => _members.ManagedPeerType;
-
 	public unsafe string Name () =>
 		JNIEnv.GetString (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("name.()Ljava/lang/String;", this, null).Handle, JniHandleOwnership.TransferLocalRef)!;
 }
@@ -25,10 +21,6 @@ public class Number : Object
 	static readonly JniPeerMembers _members = new XAPeerMembers ("java/lang/Number", typeof (Number));
 
 	protected Number (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
-
-	public override JniPeerMembers JniPeerMembers => _members;
-	protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-	protected override Type ThresholdType => _members.ManagedPeerType;
 
 	public unsafe int IntValue () => _members.InstanceMethods.InvokeVirtualInt32Method ("intValue.()I", this, null);
 }
@@ -48,8 +40,4 @@ public sealed class Integer : Number
 		SetHandle (reference.Handle, JniHandleOwnership.TransferLocalRef);
 		_members.InstanceMethods.FinishCreateInstance ("(I)V", this, args);
 	}
-
-	public override JniPeerMembers JniPeerMembers => _members;
-	protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-	protected override Type ThresholdType => _members.ManagedPeerType;
 }

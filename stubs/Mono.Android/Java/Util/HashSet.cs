@@ -19,10 +19,6 @@ public class HashSet : Java.Lang.Object, IEnumerable
 		_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 	}
 
-	public override JniPeerMembers JniPeerMembers => _members;
-	protected override IntPtr ThresholdClass => _members.JniPeerType.PeerReference.Handle;
-	protected override Type ThresholdType => _members.ManagedPeerType;
-
 	public unsafe bool Add (Java.Lang.Object? item)
 	{
 		JniArgumentValue* args = stackalloc JniArgumentValue [1];

@@ -10,28 +10,6 @@ namespace Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/evsanix/datacapture/core/internal/sdk/ui/overlay/ProfilingOverlay", typeof (ProfilingOverlay));
 
-		internal static IntPtr class_ref {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
-		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
-			get { return _members; }
-		}
-
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
-		protected override IntPtr ThresholdClass {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
-		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
-		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
-		protected override global::System.Type ThresholdType {
-			get { return _members.ManagedPeerType; }
-		}
-
 		internal ProfilingOverlay (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
@@ -40,10 +18,6 @@ namespace Com.Evsanix.Datacapture.Core.Internal.Sdk.UI.Overlay {
 		public unsafe ProfilingOverlay () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "()V";
-
-			// Already bound when Java created the object and only the managed peer is attached.
-			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
-				return;
 
 			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
