@@ -16,13 +16,6 @@ namespace Evsanix.DataCapture.Barcode.Data {
 			}
 		}
 
-		[Register ("CODE128")]
-		public static global::Evsanix.DataCapture.Barcode.Data.Symbology Code128 {
-			get {
-				return global::Java.Lang.Object.GetObject<global::Evsanix.DataCapture.Barcode.Data.Symbology> (_members.StaticFields.GetObjectValue ("CODE128.Lcom/evsanix/datacapture/barcode/data/Symbology;").Handle, JniHandleOwnership.TransferLocalRef)!;
-			}
-		}
-
 		[Register ("QR")]
 		public static global::Evsanix.DataCapture.Barcode.Data.Symbology Qr {
 			get {

@@ -34,7 +34,6 @@ namespace Evsanix.DataCapture.Barcode.Count.Capture {
 		{
 			const string __id = "()V";
 
-			// A handle is already set when Java creates the object and only the peer is attached.
 			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 

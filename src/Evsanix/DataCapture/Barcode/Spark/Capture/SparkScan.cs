@@ -7,12 +7,6 @@ namespace Evsanix.DataCapture.Barcode.Spark.Capture {
   [global::Android.Runtime.Register ("com/evsanix/datacapture/barcode/spark/capture/SparkScan", DoNotGenerateAcw=true)]
   public sealed class SparkScan : _Object {
 
-    internal new static IntPtr class_ref {
-      get {
-        return _members.JniPeerType.PeerReference.Handle;
-      }
-    }
-
     [global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
     [global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
     public override global::Java.Interop.JniPeerMembers JniPeerMembers {

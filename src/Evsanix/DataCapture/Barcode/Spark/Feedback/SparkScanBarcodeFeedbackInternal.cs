@@ -7,10 +7,6 @@ namespace Evsanix.DataCapture.Barcode.Spark.Feedback {
 
 		static readonly JniPeerMembers _members = new XAPeerMembers ("com/evsanix/datacapture/barcode/spark/feedback/SparkScanBarcodeFeedback", typeof (SparkScanBarcodeFeedbackInternal));
 
-		internal static new IntPtr class_ref {
-			get { return _members.JniPeerType.PeerReference.Handle; }
-		}
-
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
@@ -37,10 +33,6 @@ namespace Evsanix.DataCapture.Barcode.Spark.Feedback {
 		public sealed class Error : global::Evsanix.DataCapture.Barcode.Spark.Feedback.SparkScanBarcodeFeedbackInternal {
 
 			new static readonly JniPeerMembers _members = new XAPeerMembers ("com/evsanix/datacapture/barcode/spark/feedback/SparkScanBarcodeFeedback$Error", typeof (Error));
-
-			internal static new IntPtr class_ref {
-				get { return _members.JniPeerType.PeerReference.Handle; }
-			}
 
 			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -210,10 +202,6 @@ namespace Evsanix.DataCapture.Barcode.Spark.Feedback {
 		public sealed class Success : global::Evsanix.DataCapture.Barcode.Spark.Feedback.SparkScanBarcodeFeedbackInternal {
 
 			new static readonly JniPeerMembers _members = new XAPeerMembers ("com/evsanix/datacapture/barcode/spark/feedback/SparkScanBarcodeFeedback$Success", typeof (Success));
-
-			internal static new IntPtr class_ref {
-				get { return _members.JniPeerType.PeerReference.Handle; }
-			}
 
 			[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 			[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -11,12 +11,6 @@ namespace Evsanix.DataCapture.Barcode.Spark.UI {
 		/// </summary>
 		global::Evsanix.DataCapture.Barcode.Spark.Capture.SparkScanViewUiListenerImplementor? uiListenerImplementor;
 
-		internal new static IntPtr class_ref {
-			get {
-				return _members.JniPeerType.PeerReference.Handle;
-			}
-		}
-
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
