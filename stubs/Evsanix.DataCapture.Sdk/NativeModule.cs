@@ -147,8 +147,7 @@ public static class NativeModule
 			.Method ("enableSymbologies.(Ljava/util/HashSet;)V", (self, args) => {
 				var enabled = EnabledSymbologies (self!);
 				foreach (var symbology in (List<object?>) ((JavaObject) args [0]!).Value!)
-					if (!enabled.Contains (symbology))
-						enabled.Add (symbology);
+					JavaVm.AddToSet (enabled, symbology);
 				return null;
 			})
 			.Method ("getEnabledSymbologies.()Ljava/util/HashSet;", (self, args) => JavaVm.NewSet (EnabledSymbologies (self!)))

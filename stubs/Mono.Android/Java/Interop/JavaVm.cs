@@ -441,7 +441,8 @@ public static class JavaVm
 		return new JavaObject (arrayClass) { Value = items.ToArray () };
 	}
 
-	static bool AddToSet (List<object?> set, object? item)
+	/// <summary>Adds as java.util.Set.add does: an element already there is not added again.</summary>
+	public static bool AddToSet (List<object?> set, object? item)
 	{
 		if (set.Contains (item))
 			return false;
