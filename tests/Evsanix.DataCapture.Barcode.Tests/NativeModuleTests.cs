@@ -101,6 +101,11 @@ public class NativeModuleTests
 		Assert.Equal (1, machine.ManualFilters);
 		java.Call ("removeScanningModeListenerAsync.(Lcom/evsanix/datacapture/barcode/spark/internal/module/capture/NativeSparkScanScanningModeHandlerListener;)V", listener);
 		Assert.Empty (machine.Listeners);
+
+		// Disposed, the managed peer is gone: Java's next call fails in managed code instead of looping.
+		machine.Dispose ();
+		Assert.Throws<MissingMethodException> (() => java.Call ("startManualFilterForLastScannedBarcodes.()V"));
+		Assert.Equal (1, machine.ManualFilters);
 	}
 
 	[Fact]

@@ -531,7 +531,8 @@ public static class JavaVm
 	}
 
 	/// <summary>The managed peer of the object if it has one of that type, else a new wrapper of the
-	/// most specific managed type registered for its class (an abstract type or interface through its Invoker).</summary>
+	/// most specific managed type registered for its class (an abstract type or interface through its Invoker;
+	/// a managed subclass or implementor whose peer was disposed, through its own type).</summary>
 	internal static Java.Lang.Object? GetObject (IntPtr handle, JniHandleOwnership transfer, Type type)
 	{
 		var instance = Resolve (handle);
@@ -555,7 +556,7 @@ public static class JavaVm
 	static Type WrapperType (JavaClass javaClass, Type target)
 	{
 		for (var c = javaClass; c != null; c = c.Super) {
-			var mapped = TypeManager.GetJavaToManagedType (c.Name) ?? Registered (c.Name);
+			var mapped = c.ManagedType ?? TypeManager.GetJavaToManagedType (c.Name) ?? Registered (c.Name);
 			if (mapped != null && target.IsAssignableFrom (mapped))
 				return Concrete (mapped);
 		}
