@@ -14,7 +14,7 @@ using static BarcodeBindingTests.Space;
 
 namespace BarcodeBindingTests;
 
-// J1–J7: the Barcode Count view and its defaults.
+// The Barcode Count view and its defaults.
 public class BarcodeCountViewTests
 {
 	class ViewListener : Java.Lang.Object, IBarcodeCountViewListener { }

@@ -10,7 +10,7 @@ using static BarcodeBindingTests.Space;
 
 namespace BarcodeBindingTests;
 
-// J16: the SparkScan native module's settings, state machine and view states.
+// The SparkScan native module's settings, state machine and view states.
 public class NativeModuleTests
 {
 	const string ScanningModeId = "getScanningMode.()Lcom/evsanix/datacapture/barcode/spark/internal/module/capture/NativeSparkScanScanningMode;";

@@ -2,7 +2,7 @@ using Android.Runtime;
 using Java.Interop;
 using Xunit;
 
-// The jobs share the one Java object space, as an app shares its process.
+// The tests share the one Java object space, as an app shares its process.
 [assembly: CollectionBehavior (DisableTestParallelization = true)]
 
 namespace BarcodeBindingTests;

@@ -8,7 +8,7 @@ using static BarcodeBindingTests.Space;
 
 namespace BarcodeBindingTests;
 
-// J8, J9: scan results reach a SparkScan listener; the licence info lists its symbologies.
+// Scan results reach a SparkScan listener; the licence info lists its symbologies.
 public class SparkScanTests
 {
 	class Listener : Java.Lang.Object, ISparkScanListener

@@ -15,7 +15,7 @@ using static BarcodeBindingTests.Space;
 
 namespace BarcodeBindingTests;
 
-// J10–J15: SparkScan view settings, toasts, defaults, UI events, feedback and scanning modes.
+// SparkScan view settings, toasts, defaults, UI events, feedback and scanning modes.
 public class SparkScanViewTests
 {
 	class FeedbackDelegate : ISparkScanFeedbackDelegate

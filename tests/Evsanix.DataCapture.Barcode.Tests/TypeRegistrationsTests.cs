@@ -6,7 +6,7 @@ using Xunit;
 
 namespace BarcodeBindingTests;
 
-// J17: Java classes resolve to managed types through __TypeRegistrations.
+// Java classes resolve to managed types through __TypeRegistrations.
 public class TypeRegistrationsTests
 {
 	[Fact]
