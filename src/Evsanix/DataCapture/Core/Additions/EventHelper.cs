@@ -19,7 +19,7 @@ namespace Evsanix.DataCapture.Core.Additions
                 // creator runs only while no listener exists, so setListener is never called twice
                 // for the same implementor.
                 implementor = creator();
-                setListener((TInterface)(object)implementor);
+                setListener(implementor);
             }
 
             add(implementor);
@@ -39,7 +39,7 @@ namespace Evsanix.DataCapture.Core.Additions
             // handlers left. The next add then creates and registers a fresh one.
             if (empty(implementor))
             {
-                unsetListener((TInterface)(object)implementor);
+                unsetListener(implementor);
                 implementor = default;
             }
         }

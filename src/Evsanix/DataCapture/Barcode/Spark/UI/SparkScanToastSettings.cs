@@ -147,14 +147,14 @@ namespace Evsanix.DataCapture.Barcode.Spark.UI
         public int? ToastBackgroundColor {
             // Null means the native side holds no colour; otherwise the boxed value is read back
             // as a plain int.
-            get { return ((global::Java.Lang.Number)ToastBackgroundColorInternal)?.IntValue(); }
+            get { return ToastBackgroundColorInternal?.IntValue(); }
             // Assigning null clears the colour on the native object rather than setting it to
             // zero.
             set { ToastBackgroundColorInternal = value != null ? new global::Java.Lang.Integer(value.Value) : null; }
         }
 
         public int? ToastTextColor {
-            get { return ((global::Java.Lang.Number)ToastTextColorInternal)?.IntValue(); }
+            get { return ToastTextColorInternal?.IntValue(); }
             set { ToastTextColorInternal = value != null ? new global::Java.Lang.Integer(value.Value) : null; }
         }
 

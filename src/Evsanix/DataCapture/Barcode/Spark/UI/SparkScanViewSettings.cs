@@ -36,7 +36,7 @@ namespace Evsanix.DataCapture.Barcode.Spark.UI
 		public global::System.TimeSpan TriggerButtonCollapseTimeout {
 			// AsSeconds is widened to double before TimeSpan.FromSeconds. For example, a native
 			// 1.5 becomes TimeSpan 00:00:01.5000000.
-			get { return global::System.TimeSpan.FromSeconds ((double) (TriggerButtonCollapseTimeoutInternal.AsSeconds ())); }
+			get { return global::System.TimeSpan.FromSeconds (TriggerButtonCollapseTimeoutInternal.AsSeconds ()); }
 			set { TriggerButtonCollapseTimeoutInternal = GetTimeInterval (value); }
 		}
 
@@ -44,12 +44,12 @@ namespace Evsanix.DataCapture.Barcode.Spark.UI
 		public global::System.TimeSpan ContinuousCaptureTimeout {
 			// Reads the deprecated native timeout. The setter goes through the method call because
 			// the Internal property has no setter.
-			get { return global::System.TimeSpan.FromSeconds ((double)  ContinuousCaptureTimeoutInternal.AsSeconds ()); }
+			get { return global::System.TimeSpan.FromSeconds (ContinuousCaptureTimeoutInternal.AsSeconds ()); }
 			set { SetContinuousCaptureTimeoutInternal (GetTimeInterval (value)); }
 		}
 
 		public global::System.TimeSpan InactiveStateTimeout {
-			get { return global::System.TimeSpan.FromSeconds ((double) (InactiveStateTimeoutInternal.AsSeconds ())); }
+			get { return global::System.TimeSpan.FromSeconds (InactiveStateTimeoutInternal.AsSeconds ()); }
 			set { InactiveStateTimeoutInternal = GetTimeInterval (value); }
 		}
 
