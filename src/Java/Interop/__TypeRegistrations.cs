@@ -65,17 +65,17 @@ namespace Java.Interop {
 		{
 			// The result is only the managed half of the matching entry, not a Type, and it is
 			// null when javaType is not listed.
-			string t = TypeManager.LookupTypeMapping (mappings, javaType);
+			string managedName = TypeManager.LookupTypeMapping (mappings, javaType);
 			
 			// A Java class in a registered package can still be absent from its table. A null here
 			// means "no mapping", not an error.
-			if (t == null)
+			if (managedName == null)
 			{
 				return null;
 			}
 			// The name carries no assembly qualifier, so it is resolved by Type.GetType's default
 			// search rules rather than against any particular assembly.
-			return Type.GetType (t);
+			return Type.GetType (managedName);
 		}
 		
 		/// <summary>

@@ -4,18 +4,18 @@ namespace Evsanix.DataCapture.Barcode.Spark.Feedback
 {
     internal class SparkScanFeedbackDelegateRedirector : Java.Lang.Object, ISparkScanFeedbackDelegateInternal
     {
-        private readonly ISparkScanFeedbackDelegate redirector;
+        private readonly ISparkScanFeedbackDelegate feedbackDelegate;
 
-        public SparkScanFeedbackDelegateRedirector(ISparkScanFeedbackDelegate redirector)
+        public SparkScanFeedbackDelegateRedirector(ISparkScanFeedbackDelegate feedbackDelegate)
         {
             // A null delegate is rejected here, so GetFeedbackForBarcode never dereferences null.
-            this.redirector = ArgumentValidation.RequireNotNull(redirector, nameof(redirector));
+            this.feedbackDelegate = ArgumentValidation.RequireNotNull(feedbackDelegate, nameof(feedbackDelegate));
         }
 
         public SparkScanBarcodeFeedbackInternal GetFeedbackForBarcode(global::Evsanix.DataCapture.Barcode.Data.Barcode barcode)
         {
             // A null feedback from the app is passed on as null rather than throwing.
-            return redirector.GetFeedbackForBarcode(barcode)?.GetProxy();
+            return feedbackDelegate.GetFeedbackForBarcode(barcode)?.GetProxy();
         }
     }
 }
